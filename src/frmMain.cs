@@ -92,11 +92,11 @@ namespace TorvoRix
                 RedirectStandardOutput = true
             });
 
-            // Output and error lines are appended without separators and from background threads,
-            // so the returned text runs lines together.
-            proc.OutputDataReceived += (sender, e) => output += e.Data;
+            // Output and error lines are appended from background threads, each ending in a line
+            // break.
+            proc.OutputDataReceived += (sender, e) => output += e.Data + "\n";
             proc.BeginOutputReadLine();
-            proc.ErrorDataReceived += (sender, e) => output += e.Data;
+            proc.ErrorDataReceived += (sender, e) => output += e.Data + "\n";
             proc.BeginErrorReadLine();
             // Blocks the UI thread until the batch file exits.
             proc.WaitForExit();

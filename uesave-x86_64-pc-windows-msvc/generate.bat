@@ -1,0 +1,2 @@
+cd uesave-x86_64-pc-windows-msvc
+uesave.exe from-json -i template.json -o template.sav
