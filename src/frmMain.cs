@@ -92,11 +92,12 @@ namespace TorvoRix
                 RedirectStandardOutput = true
             });
 
-            // Output and error lines are appended from background threads, each ending in a line
-            // break.
-            proc.OutputDataReceived += (sender, e) => output += e.Data + "\n";
+            // Output and error lines are appended from background threads, one at a time under a
+            // lock, each ending in a line break.
+            var sync = new object();
+            proc.OutputDataReceived += (sender, e) => { lock (sync) output += e.Data + "\n"; };
             proc.BeginOutputReadLine();
-            proc.ErrorDataReceived += (sender, e) => output += e.Data + "\n";
+            proc.ErrorDataReceived += (sender, e) => { lock (sync) output += e.Data + "\n"; };
             proc.BeginErrorReadLine();
             // Blocks the UI thread until the batch file exits.
             proc.WaitForExit();

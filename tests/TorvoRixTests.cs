@@ -65,6 +65,11 @@ namespace TorvoRix
                 Assert.False((bool)execute.Invoke(null, args));
                 Assert.Contains("Error: Expecting value", (string)args[1]);
                 Assert.Contains("ExitCode: 1", (string)args[1]);
+
+                // Lines on both streams at once must all reach the console text.
+                File.WriteAllText(Path.Combine(folder, "generate.bat"), "seq 1 10000 & seq 1 10000 >&2; wait");
+                Assert.True((bool)execute.Invoke(null, args));
+                Assert.Equal(20002, ((string)args[1]).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length);
             }
             finally
             {
