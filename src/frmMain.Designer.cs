@@ -32,7 +32,7 @@ namespace TorvoRix
             this.lbServerIcon = new System.Windows.Forms.Label();
             this.lbFlagIcon = new System.Windows.Forms.Label();
             this.lbServerIconTitle = new System.Windows.Forms.Label();
-            this.blServerFlagTitle = new System.Windows.Forms.Label();
+            this.lbServerFlagTitle = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.pbServerIcon)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbFlagIcon)).BeginInit();
             this.SuspendLayout();
@@ -116,24 +116,24 @@ namespace TorvoRix
             this.lbServerIconTitle.Tag = "";
             this.lbServerIconTitle.Text = " Server Icon Preview";
             // 
-            // blServerFlagTitle
+            // lbServerFlagTitle
             // 
-            this.blServerFlagTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.blServerFlagTitle.AutoSize = true;
-            this.blServerFlagTitle.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.blServerFlagTitle.Location = new System.Drawing.Point(708, 213);
-            this.blServerFlagTitle.Name = "blServerFlagTitle";
-            this.blServerFlagTitle.Size = new System.Drawing.Size(122, 13);
-            this.blServerFlagTitle.TabIndex = 8;
-            this.blServerFlagTitle.Tag = "";
-            this.blServerFlagTitle.Text = " Server Flag Preview";
+            this.lbServerFlagTitle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lbServerFlagTitle.AutoSize = true;
+            this.lbServerFlagTitle.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbServerFlagTitle.Location = new System.Drawing.Point(708, 213);
+            this.lbServerFlagTitle.Name = "lbServerFlagTitle";
+            this.lbServerFlagTitle.Size = new System.Drawing.Size(122, 13);
+            this.lbServerFlagTitle.TabIndex = 8;
+            this.lbServerFlagTitle.Tag = "";
+            this.lbServerFlagTitle.Text = " Server Flag Preview";
             // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(920, 444);
-            this.Controls.Add(this.blServerFlagTitle);
+            this.Controls.Add(this.lbServerFlagTitle);
             this.Controls.Add(this.lbServerIconTitle);
             this.Controls.Add(this.lbFlagIcon);
             this.Controls.Add(this.lbServerIcon);
@@ -163,6 +163,6 @@ namespace TorvoRix
         private Label lbServerIcon;
         private Label lbFlagIcon;
         private Label lbServerIconTitle;
-        private Label blServerFlagTitle;
+        private Label lbServerFlagTitle;
     }
 }
